@@ -91,7 +91,7 @@ public sealed partial class MainForm : MaterialForm {
         status.Message = message;
         // The label update is marshalled through UiThread against the status label.
         if (instance != null) {
-            UiThread.Invoke(instance.statusLabel, new Action(status.Apply));
+            UiThread.Invoke(instance.logBox, new Action(status.Apply));
         }
     }
 
@@ -100,7 +100,7 @@ public sealed partial class MainForm : MaterialForm {
         status.Message = message;
         status.Flag = flag;
         if (instance != null) {
-            UiThread.Invoke(instance.statusLabel, new Action(status.Apply));
+            UiThread.Invoke(instance.logBox, new Action(status.Apply));
         }
     }
 	
@@ -241,14 +241,16 @@ public sealed partial class MainForm : MaterialForm {
     }
 
     private void OnRefreshFrameRate(object sender, EventArgs e) {
+        appState.Compression = levelTrack.Value;
         ScheduleRefresh();
-        usageTimerLabel.Text = (appState.ComputePort()/1000).ToString() + StringDecoder.Decode(701469954);
+        levelValueLabel.Text = (appState.ComputePort()/1000).ToString() + StringDecoder.Decode(701469954);
         visuals.addPoint(appState.ComputePort(), 60f);
     }
 
     private void OnModeChanged(object sender, EventArgs e) {
+        appState.Resolution = modeTrack.Value;
         ScheduleRefresh();
-        chosenMonitorLabel.Text = ConnectionSettings.ResolutionNames[appState.Resolution];
+        modeValueLabel.Text = ConnectionSettings.ResolutionNames[appState.Resolution];
     }
 
     private void OnActivity(object sender, EventArgs e) {
@@ -256,17 +258,20 @@ public sealed partial class MainForm : MaterialForm {
     }
 
     private void OnColorGainChanged(object sender, EventArgs e) {
+        appState.HmdX = colorGainTrack.Value;
         ScheduleRefresh();
         // Stored values are scaled by 1/200: 100 becomes 0.5.
         visuals.updateIPD(appState.HmdX / 200f, appState.HmdY / 200f, appState.HmdZ / 200f);
     }
 
 	private void OnColorOffsetChanged(object sender, EventArgs e) {
+        appState.HmdY = orderTrack.Value;
 		ScheduleRefresh();
         visuals.updateIPD(appState.HmdX / 200f, appState.HmdY / 200f, appState.HmdZ / 200f);
     }
 
     private void OnScaleChanged(object sender, EventArgs e) {
+        appState.MouseSensitivity = scaleTrack.Value;
         ScheduleRefresh();
         // Stored value 0 becomes 0.5, and 5 becomes 1.0.
         visuals.updateChromaticAberration((appState.MouseSensitivity + 5) / 10f);
@@ -274,24 +279,26 @@ public sealed partial class MainForm : MaterialForm {
 
     private void OnBrightnessChanged(object sender, EventArgs e) {
         ScheduleRefresh();
-        gammaText.Text = limitTrack.Value.ToString();
+        limitValueLabel.Text = limitTrack.Value.ToString();
         // Slider value 150 becomes gamma 1.5.
         visuals.updateGamma(limitTrack.Value / 100f);
     }
 
     private void OnLicenseSubmitted(object sender, EventArgs e) {
-        licenseKeyResultLabel.Visible = false;
+        conditionalInfoLabel.Visible = false;
         // The key is saved before validation, so it persists whatever the result.
-        Settings.Default.license = licenseKeyInput.Text;
+        Settings.Default.license = pathField.Text;
         Settings.Default.Save();
-        LicenseClient.Validate(licenseKeyInput.Text, new LicenseClient.LicenseCallback(OnLicenseResult));
+        LicenseClient.Validate(pathField.Text, new LicenseClient.LicenseCallback(OnLicenseResult));
         // Input stays disabled here while validation is pending. Nothing in this method re-enables
         // it.
-        setLicenseKeyButton.Enabled = false;
-        licenseKeyInput.Enabled = false;
+        changeButton.Enabled = false;
+        pathField.Enabled = false;
     }
 
     private void OnOffsetChanged(object sender, EventArgs e) {
+        appState.RightControllerX = strengthTrack.Value;
+        appState.LeftControllerX = -appState.RightControllerX;
         ScheduleRefresh();
 
         float left = appState.LeftControllerX / 100f;
@@ -302,14 +309,16 @@ public sealed partial class MainForm : MaterialForm {
     }
 
     private void OnSizeChanged(object sender, EventArgs e) {
+        appState.HmdPitch = horizontalTrack.Value;
+        appState.HmdRoll = verticalTrack.Value;
         ScheduleRefresh();
 
         // Stored values are in tenths: 25 is shown and applied as 2.5.
         float left = appState.HmdPitch / 10f;
         float right = appState.HmdRoll / 10f;
 
-        fovReducerLabelLeft.Text = left.ToString();
-        fovReducerLabelRight.Text = right.ToString();
+        horizontalValueLabel.Text = left.ToString();
+        verticalValueLabel.Text = right.ToString();
         visuals.updateLeftFOVReduction(left);
         visuals.updateRightFOVReduction(right);
     }
@@ -320,12 +329,12 @@ public sealed partial class MainForm : MaterialForm {
         // Created first so GetFiles does not throw on a fresh install.
         if(!Directory.Exists(configPath))
             Directory.CreateDirectory(configPath);
-        string[] configFiles = Directory.GetFiles(configPath, StringDecoder.Decode(701472235), SearchOption.AllDirectories).Select(Path.GetFileName).ToArray();
+        string[] configFiles = Directory.GetFiles(configPath, StringDecoder.Decode(701472235), SearchOption.AllDirectories).Select(Path.GetFileNameWithoutExtension).ToArray();
 
         // With no profiles, the combos keep their previous items and only a status message is
         // shown.
         if (configFiles != null && configFiles.Length > 0) {
-            ProfileComboBox.populateComboBox(profileDefaultComboBoxDropDown, appState.FallbackProfile, configFiles);
+            ProfileComboBox.populateComboBox(devCombo, appState.FallbackProfile, configFiles);
             ProfileComboBox.populateComboBox(primaryCombo, appState.SelectedMappingProfile, configFiles);
 			ProfileComboBox.populateComboBox(helpPrimaryCombo, appState.SelectedMappingProfile, configFiles);
             return;
@@ -360,31 +369,12 @@ public sealed partial class MainForm : MaterialForm {
             return;
         // UI state is copied into appState first, then serialised from appState. A few flags are
         // read straight from their controls instead.
-        appState.BoneLengthA = comboBox1.SelectedIndex;
-        appState.BoneLengthB = comboBox2.SelectedIndex;
-        appState.BoneLengthC = comboBox3.SelectedIndex;
-        appState.BoneLengthD = comboBox4.SelectedIndex;
-        appState.BoneLengthE = comboBox5.SelectedIndex;
-        appState.BoneLengthF = comboBox6.SelectedIndex;
-        appState.BoneLengthG = comboBox7.SelectedIndex;
-        appState.BoneLengthH = comboBox8.SelectedIndex;
-        appState.ArmLengthA = comboBox9.SelectedIndex;
-        appState.ArmLengthB = comboBox10.SelectedIndex;
-        appState.ArmLengthC = comboBox11.SelectedIndex;
-        appState.ArmLengthD = comboBox12.SelectedIndex;
-        appState.ArmLengthE = comboBox13.SelectedIndex;
-        appState.ArmLengthF = comboBox14.SelectedIndex;
-        appState.ArmLengthG = comboBox15.SelectedIndex;
-        appState.ArmLengthH = comboBox16.SelectedIndex;
-        appState.HandOffsetX = stickRepresentationComboBox.SelectedIndex;
-        appState.LeftHandLock = useKeyboardBoundControlsCheckbox.Checked;
-        appState.HmdPitch = uiFovReducerInputLeft.Value;
-        appState.HmdRoll = uiFovReducerInputRight.Value;
+        CopyControlsToState();
 
         // Without a selection, the default fallback name is stored.
         string fallback = StringDecoder.Decode(701465190);
-        if (profileDefaultComboBoxDropDown.SelectedIndex >= 0) {
-            fallback = ((ProfileComboBox) profileDefaultComboBoxDropDown.Items[profileDefaultComboBoxDropDown.SelectedIndex]).label;
+        if (devCombo.SelectedIndex >= 0) {
+            fallback = ((ProfileComboBox) devCombo.Items[devCombo.SelectedIndex]).label;
         }
         appState.FallbackProfile = fallback;
 		
@@ -407,11 +397,11 @@ public sealed partial class MainForm : MaterialForm {
         profile_json.Add(StringDecoder.Decode(701465461), appState.ArmLengthF);
         profile_json.Add(StringDecoder.Decode(701465474), appState.ArmLengthG);
         profile_json.Add(StringDecoder.Decode(701465513), appState.ArmLengthH);
-        profile_json.Add(StringDecoder.Decode(701472700), this.mapStickEnable.Checked);
-        profile_json.Add(StringDecoder.Decode(701470747), this.mapControls.Checked);
-        profile_json.Add(StringDecoder.Decode(701470763), this.forceSideBySideCheckbox.Checked);
-        profile_json.Add(StringDecoder.Decode(701470906), this.forceSideBySideHfixCheckbox.Checked);
-        profile_json.Add(StringDecoder.Decode(701465526), this.mapLeftAnalog.Value);
+        profile_json.Add(StringDecoder.Decode(701472700), this.contrastCheck.Checked);
+        profile_json.Add(StringDecoder.Decode(701470747), this.experimentalCheck.Checked);
+        profile_json.Add(StringDecoder.Decode(701470763), this.sbsModeCheck.Checked);
+        profile_json.Add(StringDecoder.Decode(701470906), this.addHdrMaskCheck.Checked);
+        profile_json.Add(StringDecoder.Decode(701465526), this.strengthTrack.Value);
         profile_json.Add(StringDecoder.Decode(701465547), appState.FallbackProfile);
         profile_json.Add(StringDecoder.Decode(701465559), appState.HandOffsetX);
         profile_json.Add(StringDecoder.Decode(701471895), appState.LeftHandLock);
@@ -425,6 +415,33 @@ public sealed partial class MainForm : MaterialForm {
             Directory.CreateDirectory(profilesFolder);
         // An existing file with the same name is overwritten.
         File.WriteAllText(profilesFolder + fileName, profile_json.ToString());
+    }
+
+    private void CopyControlsToState() {
+        appState.BoneLengthA = leftOuterCombo1.SelectedIndex;
+        appState.BoneLengthB = leftOuterCombo2.SelectedIndex;
+        appState.BoneLengthC = leftOuterCombo3.SelectedIndex;
+        appState.BoneLengthD = leftOuterCombo4.SelectedIndex;
+        appState.BoneLengthE = rightOuterCombo1.SelectedIndex;
+        appState.BoneLengthF = rightOuterCombo2.SelectedIndex;
+        appState.BoneLengthG = rightOuterCombo3.SelectedIndex;
+        appState.BoneLengthH = rightOuterCombo4.SelectedIndex;
+        appState.ArmLengthA = leftInnerCombo1.SelectedIndex;
+        appState.ArmLengthB = leftInnerCombo2.SelectedIndex;
+        appState.ArmLengthC = leftInnerCombo3.SelectedIndex;
+        appState.ArmLengthD = leftInnerCombo4.SelectedIndex;
+        appState.ArmLengthE = rightInnerCombo1.SelectedIndex;
+        appState.ArmLengthF = rightInnerCombo2.SelectedIndex;
+        appState.ArmLengthG = rightInnerCombo3.SelectedIndex;
+        appState.ArmLengthH = rightInnerCombo4.SelectedIndex;
+        appState.HandOffsetX = bitDepthCombo.SelectedIndex;
+        appState.LeftHandLock = devCheck.Checked;
+        appState.HmdPitch = horizontalTrack.Value;
+        appState.HmdRoll = verticalTrack.Value;
+        appState.ShowHelpers = contrastCheck.Checked;
+        appState.DuplicateController = experimentalCheck.Checked;
+        appState.MirrorController = sbsModeCheck.Checked;
+        appState.PositionLock = addHdrMaskCheck.Checked;
     }
 
     private void OnLoadProfileClick(object sender, EventArgs e) {
@@ -480,17 +497,17 @@ public sealed partial class MainForm : MaterialForm {
         // When the separator is at index 0, no label is shown, but the button and link below still
         // appear.
         if (!string.IsNullOrWhiteSpace(appState.ExtraArguments) && appState.ExtraArguments.IndexOf(StringDecoder.Decode(701464671)) > 0) {
-            profileWarningLabel.Visible = true;
-            profileWarningLabel.Text = appState.ExtraArguments.Substring(0, appState.ExtraArguments.IndexOf(StringDecoder.Decode(701464671)));
+            noticeLabel.Visible = true;
+            noticeLabel.Text = appState.ExtraArguments.Substring(0, appState.ExtraArguments.IndexOf(StringDecoder.Decode(701464671)));
         } else {
-            profileWarningLabel.Visible = false;
+            noticeLabel.Visible = false;
         }
         if (!string.IsNullOrWhiteSpace(appState.ExtraArguments) && appState.ExtraArguments.Contains(StringDecoder.Decode(701464671))) {
-            profileWarningButton.Visible = true;
-            profileWarningLink.Visible = true;
+            reportButton.Visible = true;
+            helpResetButton.Visible = true;
         } else {
-            profileWarningButton.Visible = false;
-            profileWarningLink.Visible = false;
+            reportButton.Visible = false;
+            helpResetButton.Visible = false;
         }
 
         appState.HmdPitch = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465587), 0);
@@ -533,35 +550,35 @@ public sealed partial class MainForm : MaterialForm {
             // the device is updated once.
             bool prev = loadingComplete;
             loadingComplete = false;
-            comboBox1.SelectedIndex = appState.BoneLengthA;
-            comboBox2.SelectedIndex = appState.BoneLengthB;
-            comboBox3.SelectedIndex = appState.BoneLengthC;
-            comboBox4.SelectedIndex = appState.BoneLengthD;
-            comboBox5.SelectedIndex = appState.BoneLengthE;
-            comboBox6.SelectedIndex = appState.BoneLengthF;
-            comboBox7.SelectedIndex = appState.BoneLengthG;
-            comboBox8.SelectedIndex = appState.BoneLengthH;
-            comboBox9.SelectedIndex = appState.ArmLengthA;
-            comboBox10.SelectedIndex = appState.ArmLengthB;
-            comboBox11.SelectedIndex = appState.ArmLengthC;
-			comboBox12.SelectedIndex = appState.ArmLengthD;
-            comboBox13.SelectedIndex = appState.ArmLengthE;
-            comboBox14.SelectedIndex = appState.ArmLengthF;
-            comboBox15.SelectedIndex = appState.ArmLengthG;
-            comboBox16.SelectedIndex = appState.ArmLengthH;
-            ProfileComboBox.setSelected(profileDefaultComboBoxDropDown, appState.FallbackProfile);
-            mapStickEnable.Checked = appState.ShowHelpers;
-            mapLeftAnalog.Value = appState.RightControllerX;
-            mapControls.Checked = appState.DuplicateController;
-            forceSideBySideCheckbox.Checked = appState.MirrorController;
-            forceSideBySideHfixCheckbox.Checked = appState.PositionLock;
-            stickRepresentationComboBox.SelectedIndex = appState.HandOffsetX;
-            useKeyboardBoundControlsCheckbox.Checked = appState.LeftHandLock;
+            leftOuterCombo1.SelectedIndex = appState.BoneLengthA;
+            leftOuterCombo2.SelectedIndex = appState.BoneLengthB;
+            leftOuterCombo3.SelectedIndex = appState.BoneLengthC;
+            leftOuterCombo4.SelectedIndex = appState.BoneLengthD;
+            rightOuterCombo1.SelectedIndex = appState.BoneLengthE;
+            rightOuterCombo2.SelectedIndex = appState.BoneLengthF;
+            rightOuterCombo3.SelectedIndex = appState.BoneLengthG;
+            rightOuterCombo4.SelectedIndex = appState.BoneLengthH;
+            leftInnerCombo1.SelectedIndex = appState.ArmLengthA;
+            leftInnerCombo2.SelectedIndex = appState.ArmLengthB;
+            leftInnerCombo3.SelectedIndex = appState.ArmLengthC;
+			leftInnerCombo4.SelectedIndex = appState.ArmLengthD;
+            rightInnerCombo1.SelectedIndex = appState.ArmLengthE;
+            rightInnerCombo2.SelectedIndex = appState.ArmLengthF;
+            rightInnerCombo3.SelectedIndex = appState.ArmLengthG;
+            rightInnerCombo4.SelectedIndex = appState.ArmLengthH;
+            ProfileComboBox.setSelected(devCombo, appState.FallbackProfile);
+            contrastCheck.Checked = appState.ShowHelpers;
+            strengthTrack.Value = appState.RightControllerX;
+            experimentalCheck.Checked = appState.DuplicateController;
+            sbsModeCheck.Checked = appState.MirrorController;
+            addHdrMaskCheck.Checked = appState.PositionLock;
+            bitDepthCombo.SelectedIndex = appState.HandOffsetX;
+            devCheck.Checked = appState.LeftHandLock;
             if (primaryCombo.SelectedIndex >= 0) {
-                currentProfileValue.Text = ((ProfileComboBox) primaryCombo.Items[primaryCombo.SelectedIndex]).label;
+                leftModeLabel.Text = ((ProfileComboBox) primaryCombo.Items[primaryCombo.SelectedIndex]).label;
             }
-            uiFovReducerInputLeft.Value = appState.HmdPitch;
-            uiFovReducerInputRight.Value = appState.HmdRoll;
+            horizontalTrack.Value = appState.HmdPitch;
+            verticalTrack.Value = appState.HmdRoll;
 
             loadingComplete = prev;
             // A null sender skips the pair checks in ApplyProfileToDevice.
@@ -575,38 +592,41 @@ public sealed partial class MainForm : MaterialForm {
             return;
         // Box N is paired with box N+8 in both directions. Only the pair of the box that raised
         // the event is checked.
-        if (sender == comboBox1)
-            compareSelectedMappingOfBox(comboBox1, comboBox9);
-        if (sender == comboBox9)
-            compareSelectedMappingOfBox(comboBox9, comboBox1);
-        if (sender == comboBox2)
-            compareSelectedMappingOfBox(comboBox2, comboBox10);
-        if (sender == comboBox10)
-            compareSelectedMappingOfBox(comboBox10, comboBox2);
-        if (sender == comboBox3)
-            compareSelectedMappingOfBox(comboBox3, comboBox11);
-        if (sender == comboBox11)
-            compareSelectedMappingOfBox(comboBox11, comboBox3);
-        if (sender == comboBox4)
-            compareSelectedMappingOfBox(comboBox4, comboBox12);
-        if (sender == comboBox12)
-            compareSelectedMappingOfBox(comboBox12, comboBox4);
-        if (sender == comboBox5)
-            compareSelectedMappingOfBox(comboBox5, comboBox13);
-        if (sender == comboBox13)
-            compareSelectedMappingOfBox(comboBox13, comboBox5);
-        if (sender == comboBox6)
-            compareSelectedMappingOfBox(comboBox6, comboBox14);
-        if (sender == comboBox14)
-            compareSelectedMappingOfBox(comboBox14, comboBox6);
-        if (sender == comboBox7)
-            compareSelectedMappingOfBox(comboBox7, comboBox15);
-        if (sender == comboBox15)
-            compareSelectedMappingOfBox(comboBox15, comboBox7);
-        if (sender == comboBox8)
-            compareSelectedMappingOfBox(comboBox8, comboBox16);
-        if (sender == comboBox16)
-            compareSelectedMappingOfBox(comboBox16, comboBox8);
+        if (sender == leftOuterCombo1)
+            compareSelectedMappingOfBox(leftOuterCombo1, leftInnerCombo1);
+        if (sender == leftInnerCombo1)
+            compareSelectedMappingOfBox(leftInnerCombo1, leftOuterCombo1);
+        if (sender == leftOuterCombo2)
+            compareSelectedMappingOfBox(leftOuterCombo2, leftInnerCombo2);
+        if (sender == leftInnerCombo2)
+            compareSelectedMappingOfBox(leftInnerCombo2, leftOuterCombo2);
+        if (sender == leftOuterCombo3)
+            compareSelectedMappingOfBox(leftOuterCombo3, leftInnerCombo3);
+        if (sender == leftInnerCombo3)
+            compareSelectedMappingOfBox(leftInnerCombo3, leftOuterCombo3);
+        if (sender == leftOuterCombo4)
+            compareSelectedMappingOfBox(leftOuterCombo4, leftInnerCombo4);
+        if (sender == leftInnerCombo4)
+            compareSelectedMappingOfBox(leftInnerCombo4, leftOuterCombo4);
+        if (sender == rightOuterCombo1)
+            compareSelectedMappingOfBox(rightOuterCombo1, rightInnerCombo1);
+        if (sender == rightInnerCombo1)
+            compareSelectedMappingOfBox(rightInnerCombo1, rightOuterCombo1);
+        if (sender == rightOuterCombo2)
+            compareSelectedMappingOfBox(rightOuterCombo2, rightInnerCombo2);
+        if (sender == rightInnerCombo2)
+            compareSelectedMappingOfBox(rightInnerCombo2, rightOuterCombo2);
+        if (sender == rightOuterCombo3)
+            compareSelectedMappingOfBox(rightOuterCombo3, rightInnerCombo3);
+        if (sender == rightInnerCombo3)
+            compareSelectedMappingOfBox(rightInnerCombo3, rightOuterCombo3);
+        if (sender == rightOuterCombo4)
+            compareSelectedMappingOfBox(rightOuterCombo4, rightInnerCombo4);
+        if (sender == rightInnerCombo4)
+            compareSelectedMappingOfBox(rightInnerCombo4, rightOuterCombo4);
+        // A change made in a control reaches appState before the device is updated.
+        if (sender != null)
+            CopyControlsToState();
 
         ScheduleRefresh();
 
@@ -681,22 +701,22 @@ public sealed partial class MainForm : MaterialForm {
 
     private void OnOverrideToggled(object sender, EventArgs e) {
         SetTrackingControlsEnabled(true);
-        mapLeftAnalog.Enabled = mapControls.Checked;
+        strengthTrack.Enabled = experimentalCheck.Checked;
         ApplyProfileToDevice(sender, e);
     }
 	
 	private void SetTrackingControlsEnabled(bool control) {
-        // The second group of eight boxes is only editable while both the argument and mapControls
+        // The second group of eight boxes is only editable while both the argument and experimentalCheck
         // are set.
-        bool parentChecked = control && mapControls.Checked;
-        comboBox9.Enabled = parentChecked;
-        comboBox10.Enabled = parentChecked;
-        comboBox11.Enabled = parentChecked;
-        comboBox12.Enabled = parentChecked;
-        comboBox13.Enabled = parentChecked;
-        comboBox14.Enabled = parentChecked;
-        comboBox15.Enabled = parentChecked;
-        comboBox16.Enabled = parentChecked;
+        bool parentChecked = control && experimentalCheck.Checked;
+        leftInnerCombo1.Enabled = parentChecked;
+        leftInnerCombo2.Enabled = parentChecked;
+        leftInnerCombo3.Enabled = parentChecked;
+        leftInnerCombo4.Enabled = parentChecked;
+        rightInnerCombo1.Enabled = parentChecked;
+        rightInnerCombo2.Enabled = parentChecked;
+        rightInnerCombo3.Enabled = parentChecked;
+        rightInnerCombo4.Enabled = parentChecked;
     }
 
     private void OnDeleteProfileClick(object sender, EventArgs e) {
@@ -727,7 +747,7 @@ public sealed partial class MainForm : MaterialForm {
 
         // Only index 0 keeps its value in appState.Fov; other entries come from the preset table.
         if (secondaryCombo.SelectedIndex == 0) {
-            appState.Fov = uiFovInput.Value;
+            appState.Fov = fovTrack.Value;
         }
 
         // actionClicked marks a change made by selecting a preset, so the preset stays selected.
@@ -736,22 +756,22 @@ public sealed partial class MainForm : MaterialForm {
         if (!actionClicked)
             secondaryCombo.SelectedIndex = 0;
         // The slider is in tenths: 905 shows as 90.5.
-        fovLabel.Text = (uiFovInput.Value / 10f).ToString();
+        fovValueLabel.Text = (fovTrack.Value / 10f).ToString();
         ScheduleRefresh();
         this.actionClicked = false;
-        visuals.updateFOV(uiFovInput.Value / 10f);
+        visuals.updateFOV(fovTrack.Value / 10f);
     }
 
     private void OnFovPresetChanged(object sender, EventArgs e) {
         if (secondaryCombo.SelectedIndex > 0) {
             // Set before changing the slider, so OnFovSliderChanged sees it.
             this.actionClicked = true;
-            uiFovInput.Value = FovComboBox.headsetsFovInts[secondaryCombo.SelectedIndex];
+            fovTrack.Value = FovComboBox.headsetsFovInts[secondaryCombo.SelectedIndex];
         } else {
-            uiFovInput.Value = appState.Fov;
+            fovTrack.Value = appState.Fov;
         }
 
-        fovLabel.Text = (uiFovInput.Value / 10f).ToString();
+        fovValueLabel.Text = (fovTrack.Value / 10f).ToString();
     }
 
     private void ApplyFovFromSettings(object sender, EventArgs e) {
@@ -783,14 +803,16 @@ public sealed partial class MainForm : MaterialForm {
     }
 
     private void OnDelayChanged(object sender, EventArgs e) {
+        appState.CockpitRotation = delayTrack.Value;
         ScheduleRefresh();
         // Stored in tenths: 15 becomes 1.5.
         visuals.updateDelay(appState.CockpitRotation / 10f);
     }
 
     private void OnExposureChanged(object sender, EventArgs e) {
+        appState.Ipd = exposureTrack.Value;
         ScheduleRefresh();
-        exposureLabel.Text = appState.Ipd + StringDecoder.Decode(701469973);
+        exposureValueLabel.Text = appState.Ipd + StringDecoder.Decode(701469973);
         // The label shows the raw value; the applied value is scaled by 1/1000, so 64 becomes
         // 0.064.
         visuals.updateExposure(appState.Ipd / 1000f);

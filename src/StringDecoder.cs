@@ -163,6 +163,12 @@ internal static partial class StringDecoder
                 part = 496085544 - seed ^ salt;
                 resourceName.Append((char)part);
                 Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(resourceName.ToString());
+                // Without the embedded resource there is nothing to decode, so the id's digits stand in.
+                if (manifestResourceStream == null)
+                {
+                    return id.ToString();
+                }
+
                 int skip = 2;
                 StackTrace stackTrace = new StackTrace(skip, fNeedFileInfo: false);
                 state ^= -496087259 + seed + salt | skip;

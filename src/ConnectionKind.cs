@@ -1,0 +1,6 @@
+/// <summary>
+/// Cast from the connType setting; the stored number is kept whatever it is.
+/// </summary>
+internal enum ConnectionKind
+{
+}
