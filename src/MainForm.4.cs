@@ -235,10 +235,16 @@ public sealed partial class MainForm : MaterialForm
         }
     }
 
+    /// <summary>
+    /// Raised on a thread-pool thread; the work is marshalled to the UI thread, so the settings
+    /// are never saved from two threads at once.
+    /// </summary>
     private void vrUpdate(object sender, System.Timers.ElapsedEventArgs e)
     {
-        appState.SaveToSettings();
-        visuals.applySettings(appState);
+        UiThread.Invoke(this, new Action(() => {
+            appState.SaveToSettings();
+            visuals.applySettings(appState);
+        }));
     }
 
     /// <summary>

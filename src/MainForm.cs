@@ -309,8 +309,10 @@ public sealed partial class MainForm : MaterialForm {
     }
 
     private void OnSizeChanged(object sender, EventArgs e) {
-        appState.HmdPitch = horizontalTrack.Value;
-        appState.HmdRoll = verticalTrack.Value;
+        if (sender == horizontalTrack)
+            appState.HmdPitch = horizontalTrack.Value;
+        if (sender == verticalTrack)
+            appState.HmdRoll = verticalTrack.Value;
         ScheduleRefresh();
 
         // Stored values are in tenths: 25 is shown and applied as 2.5.

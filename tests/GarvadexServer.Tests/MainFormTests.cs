@@ -84,9 +84,8 @@ public class MainFormTests : IDisposable
         Assert.StartsWith("70", Get<Label>("exposureValueLabel").Text);
         Assert.Contains("updateExposure 0.07", driverOutput.ToString());
         // The debounced update saves appState and hands it to the driver.
-        PumpUntil(() => Settings.Default.ipd == 70);
+        PumpUntil(() => driverOutput.ToString().Contains("applySettings"));
         Assert.Equal(70, Settings.Default.ipd);
-        Assert.Contains("applySettings", driverOutput.ToString());
     }
 
     [Fact]
@@ -164,12 +163,14 @@ public class MainFormTests : IDisposable
         Get<CheckBox>("contrastCheck").Checked = true;
         Get<TrackBar>("strengthTrack").Value = 15;
         Get<TrackBar>("horizontalTrack").Value = 25;
+        Get<TrackBar>("verticalTrack").Value = -30;
         Call("SaveProfile", label + StringDecoder.Decode(701465175));
         Get<ComboBox>("leftOuterCombo1").SelectedIndex = 0;
         Get<ComboBox>("rightInnerCombo4").SelectedIndex = 0;
         Get<CheckBox>("contrastCheck").Checked = false;
         Get<TrackBar>("strengthTrack").Value = 0;
         Get<TrackBar>("horizontalTrack").Value = 0;
+        Get<TrackBar>("verticalTrack").Value = 0;
 
         try {
             ProfileComboBox.populateComboBox(Get<ComboBox>("primaryCombo"), label, new[] { label });
@@ -180,6 +181,7 @@ public class MainFormTests : IDisposable
             Assert.Equal(15, Get<TrackBar>("strengthTrack").Value);
             Assert.Equal(-15, form.appState.LeftControllerX);
             Assert.Equal(25, Get<TrackBar>("horizontalTrack").Value);
+            Assert.Equal(-30, Get<TrackBar>("verticalTrack").Value);
             Assert.Equal(label, Get<Label>("leftModeLabel").Text);
         } finally {
             File.Delete(ProfilePath(label));
