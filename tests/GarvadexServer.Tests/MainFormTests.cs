@@ -127,6 +127,15 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
+    public void ModeTabPicksTheStreamMode()
+    {
+        Get<TabControl>("outerTabs").SelectedIndex = 1;
+
+        Assert.Equal(1, Get<TabControl>("innerTabs").SelectedIndex);
+        Assert.Equal((StreamKind)1, form.appState.StreamMode);
+    }
+
+    [Fact]
     public void SidePanelToggleCollapsesThenExpands()
     {
         Button toggle = Get<Button>("toggleHelpButton");
