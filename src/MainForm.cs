@@ -199,9 +199,7 @@ public sealed partial class MainForm : MaterialForm {
                     ShowFlaggedStatus(string.Empty, false);
                 } else if (rawInputActive && appState.ResetKey > 0u && input.Keyboard.VKey == appState.ResetKey && (input.Keyboard.Flags & 1) == 1) {
                     ShowStatusMessage(StringDecoder.Decode(701472183), false);
-                }
-
-                if (appState.ResetKey > 0u && input.Keyboard.VKey == appState.ResetKey && (input.Keyboard.Flags & 1) == 1) {
+                } else if (appState.ResetKey > 0u && input.Keyboard.VKey == appState.ResetKey && (input.Keyboard.Flags & 1) == 1) {
                     ShowStatusMessage(StringDecoder.Decode(701472183), false);
                 }
             }
@@ -301,8 +299,8 @@ public sealed partial class MainForm : MaterialForm {
         appState.LeftControllerX = -appState.RightControllerX;
         ScheduleRefresh();
 
-        float left = appState.LeftControllerX / 100f;
-        float right = appState.RightControllerX / 100f;
+        float left = appState.LeftControllerX / 1000f;
+        float right = appState.RightControllerX / 1000f;
 
         visuals.updateLeftKeystoneCorrection(left, 0f, 0f);
         visuals.updateRightKeystoneCorrection(right, 0f, 0f);
@@ -464,6 +462,7 @@ public sealed partial class MainForm : MaterialForm {
 
         string profileFileContents = File.ReadAllText(configFile);
         JObject jsonProfile = JObject.Parse(profileFileContents);
+        bool prev = loadingComplete;
         try {
         appState.BoneLengthA = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465204), 0);
         appState.BoneLengthB = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465221), 0);
@@ -550,7 +549,6 @@ public sealed partial class MainForm : MaterialForm {
             // loadingComplete is cleared while controls are set, so their change handlers return
             // early instead of saving or applying once per control. It is restored afterwards, and
             // the device is updated once.
-            bool prev = loadingComplete;
             loadingComplete = false;
             leftOuterCombo1.SelectedIndex = appState.BoneLengthA;
             leftOuterCombo2.SelectedIndex = appState.BoneLengthB;
@@ -585,7 +583,9 @@ public sealed partial class MainForm : MaterialForm {
             loadingComplete = prev;
             // A null sender skips the pair checks in ApplyProfileToDevice.
             ApplyProfileToDevice(null, null);
-        } catch (Exception) {
+        } catch (Exception ex) {
+            loadingComplete = prev;
+            ShowStatusMessage(ex.Message, false);
         }
     }
 
@@ -747,8 +747,9 @@ public sealed partial class MainForm : MaterialForm {
         if (!loadingComplete)
             return;
 
-        // Only index 0 keeps its value in appState.Fov; other entries come from the preset table.
-        if (secondaryCombo.SelectedIndex == 0) {
+        // A change the user makes is kept in appState.Fov, the value of index 0; a preset's value
+        // comes from the preset table and is not kept.
+        if (!actionClicked) {
             appState.Fov = fovTrack.Value;
         }
 

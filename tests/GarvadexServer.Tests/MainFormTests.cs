@@ -103,6 +103,13 @@ public class MainFormTests : IDisposable
 
         presets.SelectedIndex = 0;
         Assert.Equal(640, fov.Value);
+
+        // Moving the slider away from a preset keeps the moved value as the own FOV.
+        presets.SelectedIndex = 2;
+        fov.Value = 700;
+        Assert.Equal(0, presets.SelectedIndex);
+        Assert.Equal(700, fov.Value);
+        Assert.Equal(700, form.appState.Fov);
     }
 
     [Fact]
@@ -171,6 +178,7 @@ public class MainFormTests : IDisposable
         Get<ComboBox>("rightInnerCombo4").SelectedIndex = 7;
         Get<CheckBox>("contrastCheck").Checked = true;
         Get<TrackBar>("strengthTrack").Value = 15;
+        Assert.Contains("updateRightKeystoneCorrection 0.015 0 0", driverOutput.ToString());
         Get<TrackBar>("horizontalTrack").Value = 25;
         Get<TrackBar>("verticalTrack").Value = -30;
         Call("SaveProfile", label + StringDecoder.Decode(701465175));
@@ -192,6 +200,13 @@ public class MainFormTests : IDisposable
             Assert.Equal(25, Get<TrackBar>("horizontalTrack").Value);
             Assert.Equal(-30, Get<TrackBar>("verticalTrack").Value);
             Assert.Equal(label, Get<Label>("leftModeLabel").Text);
+
+            // A profile index that no box holds is reported, and later changes still apply.
+            File.WriteAllText(ProfilePath(label), "{\"" + StringDecoder.Decode(701465204) + "\": 99}");
+            ProfileComboBox.populateComboBox(Get<ComboBox>("primaryCombo"), label, new[] { label });
+            Assert.StartsWith(new ArgumentOutOfRangeException().Message, Get<RichTextBox>("logBox").Text);
+            Get<ComboBox>("leftOuterCombo2").SelectedIndex = 4;
+            Assert.Contains("setMapping 33,33,", driverOutput.ToString());
         } finally {
             File.Delete(ProfilePath(label));
         }
