@@ -193,10 +193,8 @@ internal sealed partial class ConnectionSettings
     /// </summary>
     public override string ToString()
     {
-        string text = string.Empty;
-        text = string.Concat(new string[]
+        return string.Concat(new string[]
         {
-            text,
             StringDecoder.Decode(701480923),
             SelectedMappingProfile,
             StringDecoder.Decode(701469435),
@@ -305,7 +303,6 @@ internal sealed partial class ConnectionSettings
                 TouchDragToWalkScale,
                 StringDecoder.Decode(701469020)
             });
-        return text;
     }
 
     public static int DefaultVersion = 18086;
@@ -327,7 +324,7 @@ internal sealed partial class ConnectionSettings
     /// </summary>
     public int ComputePort()
     {
-        return 10000 + (int)(55000f * ((float)Compression / 100f));
+        return 10000 + (int)(55000f * (Compression / 100f));
     }
 
     /// <summary>
@@ -337,6 +334,6 @@ internal sealed partial class ConnectionSettings
     /// </summary>
     public float GetMinimumFov()
     {
-        return Math.Max(30f, Cinematic ? (float)Fov / 20f : (float)Fov / 10f);
+        return Math.Max(30f, Cinematic ? Fov / 20f : Fov / 10f);
     }
 }

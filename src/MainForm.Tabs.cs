@@ -31,7 +31,7 @@ public sealed partial class MainForm : MaterialForm
 
 	private void OnLockLevelChanged(object sender, EventArgs e)
 	{
-		levelTrack.Enabled = !((CheckBox)lockLevelCheck).Checked;
+		levelTrack.Enabled = !lockLevelCheck.Checked;
 	}
 
 	private void OnLinkClicked(object sender, EventArgs e)
@@ -41,7 +41,7 @@ public sealed partial class MainForm : MaterialForm
 
 	private void OnResetChanged(object sender, EventArgs e)
 	{
-		if (((CheckBox)resetCheck).Checked) {
+		if (resetCheck.Checked) {
 			limitTrack.Value = 0;
 		}
 	}
@@ -76,7 +76,7 @@ public sealed partial class MainForm : MaterialForm
 		if (!appState.EnableLogging) { mainTabs.TabPages.Add(conditionalTab); }
 		mainTabs.TabPages.Add(optionsTab);
 
-		((CheckBox)enableCheck).Checked = false;
+		enableCheck.Checked = false;
 		// The value must lie within the track's range, or the TrackBar throws.
 		tabIndexTrack.Value = innerTabs.SelectedIndex;
 		helpLevelTrack.Value = levelTrack.Value;
@@ -98,7 +98,7 @@ public sealed partial class MainForm : MaterialForm
 		mainTabs.TabPages.Add(extraTab);
 		if (!appState.EnableLogging) { mainTabs.TabPages.Add(conditionalTab); }
 		mainTabs.TabPages.Add(optionsTab);
-		((CheckBox)autoCheck).Checked = true;
+		autoCheck.Checked = true;
 		appState.BasicMode = false;
 	}
 

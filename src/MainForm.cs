@@ -460,39 +460,38 @@ public sealed partial class MainForm : MaterialForm {
             return;
         }
 
-        string profileFileContents = File.ReadAllText(configFile);
-        JObject jsonProfile = JObject.Parse(profileFileContents);
+        JObject jsonProfile = JObject.Parse(File.ReadAllText(configFile));
         bool prev = loadingComplete;
         try {
-        appState.BoneLengthA = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465204), 0);
-        appState.BoneLengthB = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465221), 0);
-        appState.BoneLengthC = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465232), 0);
-        appState.BoneLengthD = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465276), 0);
-        appState.BoneLengthE = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465294), 0);
-        appState.BoneLengthF = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465310), 0);
-        appState.BoneLengthG = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465325), 0);
-        appState.BoneLengthH = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465342), 0);
-        appState.ArmLengthA = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465357), 0);
-        appState.ArmLengthB = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465364), 0);
-        appState.ArmLengthC = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465405), 0);
-        appState.ArmLengthD = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465415), 0);
-        appState.ArmLengthE = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465455), 0);
-        appState.ArmLengthF = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465461), 0);
-        appState.ArmLengthG = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465474), 0);
-        appState.ArmLengthH = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465513), 0);
+        appState.BoneLengthA = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465204), 0);
+        appState.BoneLengthB = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465221), 0);
+        appState.BoneLengthC = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465232), 0);
+        appState.BoneLengthD = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465276), 0);
+        appState.BoneLengthE = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465294), 0);
+        appState.BoneLengthF = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465310), 0);
+        appState.BoneLengthG = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465325), 0);
+        appState.BoneLengthH = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465342), 0);
+        appState.ArmLengthA = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465357), 0);
+        appState.ArmLengthB = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465364), 0);
+        appState.ArmLengthC = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465405), 0);
+        appState.ArmLengthD = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465415), 0);
+        appState.ArmLengthE = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465455), 0);
+        appState.ArmLengthF = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465461), 0);
+        appState.ArmLengthG = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465474), 0);
+        appState.ArmLengthH = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465513), 0);
         // Each key is read together with the value used when it is absent. PositionLock is the
         // only one that defaults to true.
-        appState.ShowHelpers = (bool)AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701472700), false);
-        appState.RightControllerX = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465526), 0);
+        appState.ShowHelpers = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701472700), false);
+        appState.RightControllerX = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465526), 0);
         // Left is the mirror of right: a stored 30 gives left -30.
         appState.LeftControllerX = -appState.RightControllerX;
-        appState.DuplicateController = (bool)AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470747), false);
-        appState.MirrorController = (bool)AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470763), false);
-        appState.PositionLock = (bool)AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470906), true);
-        appState.HandOffsetX = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465559), 0);
-        appState.LeftHandLock = (bool)AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701471895), false);
-        appState.FallbackProfile = (string)AppPaths.getByStringKey<string>(jsonProfile, StringDecoder.Decode(701465547), StringDecoder.Decode(701465190));
-        appState.ExtraArguments = (string)AppPaths.getByStringKey<string>(jsonProfile, StringDecoder.Decode(701465570), string.Empty);
+        appState.DuplicateController = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470747), false);
+        appState.MirrorController = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470763), false);
+        appState.PositionLock = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470906), true);
+        appState.HandOffsetX = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465559), 0);
+        appState.LeftHandLock = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701471895), false);
+        appState.FallbackProfile = AppPaths.getByStringKey<string>(jsonProfile, StringDecoder.Decode(701465547), StringDecoder.Decode(701465190));
+        appState.ExtraArguments = AppPaths.getByStringKey<string>(jsonProfile, StringDecoder.Decode(701465570), string.Empty);
 
         // IndexOf > 0 means there is text before the separator; that text becomes the warning.
         // When the separator is at index 0, no label is shown, but the button and link below still
@@ -511,37 +510,36 @@ public sealed partial class MainForm : MaterialForm {
             helpResetButton.Visible = false;
         }
 
-        appState.HmdPitch = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465587), 0);
-        appState.HmdRoll = (int)AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701464597), 0);
+        appState.HmdPitch = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465587), 0);
+        appState.HmdRoll = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701464597), 0);
 
         // The fallback profile uses the same keys as the main profile but fills a second set of
         // fields. If that file is missing, those fields keep their previous values.
         string fallbackFile = appState.FallbackProfile + StringDecoder.Decode(701465175);
         if (File.Exists(AppPaths.GetExecutingPath() + StringDecoder.Decode(701472208) + fallbackFile)) {
-            string fallbackContents = File.ReadAllText(AppPaths.GetExecutingPath() + StringDecoder.Decode(701472208) + fallbackFile);
-            JObject fallbackProfile = JObject.Parse(fallbackContents);
-            appState.TorsoOffsetA = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465204), 0);
-            appState.TorsoOffsetB = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465221), 0);
-            appState.TorsoOffsetC = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465232), 0);
-            appState.TorsoOffsetD = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465276), 0);
-            appState.TorsoOffsetE = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465294), 0);
-            appState.TorsoOffsetF = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465310), 0);
-            appState.TorsoOffsetG = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465325), 0);
-            appState.TorsoOffsetH = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465342), 0);
-            appState.KeyOffsetA = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465357), 0);
-            appState.KeyOffsetB = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465364), 0);
-            appState.KeyOffsetC = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465405), 0);
-            appState.KeyOffsetD = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465415), 0);
-            appState.KeyOffsetE = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465455), 0);
-            appState.KeyOffsetF = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465461), 0);
-            appState.KeyOffsetG = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465474), 0);
-            appState.KeyOffsetH = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465513), 0);
-            appState.ShowDebug = (bool)AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701472700), false);
-            appState.ControllerOffset = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465526), 0);
+            JObject fallbackProfile = JObject.Parse(File.ReadAllText(AppPaths.GetExecutingPath() + StringDecoder.Decode(701472208) + fallbackFile));
+            appState.TorsoOffsetA = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465204), 0);
+            appState.TorsoOffsetB = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465221), 0);
+            appState.TorsoOffsetC = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465232), 0);
+            appState.TorsoOffsetD = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465276), 0);
+            appState.TorsoOffsetE = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465294), 0);
+            appState.TorsoOffsetF = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465310), 0);
+            appState.TorsoOffsetG = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465325), 0);
+            appState.TorsoOffsetH = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465342), 0);
+            appState.KeyOffsetA = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465357), 0);
+            appState.KeyOffsetB = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465364), 0);
+            appState.KeyOffsetC = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465405), 0);
+            appState.KeyOffsetD = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465415), 0);
+            appState.KeyOffsetE = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465455), 0);
+            appState.KeyOffsetF = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465461), 0);
+            appState.KeyOffsetG = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465474), 0);
+            appState.KeyOffsetH = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465513), 0);
+            appState.ShowDebug = AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701472700), false);
+            appState.ControllerOffset = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465526), 0);
             // Mirrored the same way as LeftControllerX.
             appState.ControllerAngle = -appState.ControllerOffset;
-            appState.HandOffsetY = (int)AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465559), 0);
-            appState.RightHandLock = (bool)AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701471895), false);
+            appState.HandOffsetY = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465559), 0);
+            appState.RightHandLock = AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701471895), false);
         } else {
             ShowStatusMessage(StringDecoder.Decode(701464663) + fallbackFile, false);
         }
@@ -823,9 +821,8 @@ public sealed partial class MainForm : MaterialForm {
 
     private void OnOpenReportClick(object sender, EventArgs e) {
         ReportForm report = new ReportForm();
-        bool begin = report.Prepare(appState.ExtraArguments, appState.ShowHelpers, appState.LeftHandLock, appState.HandOffsetX);
         // If Prepare returns false, the form is never shown and only a status message appears.
-        if (begin) {
+        if (report.Prepare(appState.ExtraArguments, appState.ShowHelpers, appState.LeftHandLock, appState.HandOffsetX)) {
             report.Show(this);
             return;
         }
