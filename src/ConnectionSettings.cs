@@ -34,9 +34,9 @@ internal sealed partial class ConnectionSettings
 
     public int RightControllerX;
 
-    public int ControllerAngle;
+    public int FallbackLeftControllerX;
 
-    public int ControllerOffset;
+    public int FallbackRightControllerX;
 
     public bool PositionLock;
 
@@ -51,46 +51,46 @@ internal sealed partial class ConnectionSettings
     public string SteamVrPath;
 
     public string ExtraArguments;
-    public int BoneLengthA;
-    public int BoneLengthB;
-    public int BoneLengthC;
-    public int BoneLengthD;
-    public int BoneLengthE;
-    public int BoneLengthF;
-    public int BoneLengthG;
-    public int BoneLengthH;
-    public int ArmLengthA;
-    public int ArmLengthB;
-    public int ArmLengthC;
-    public int ArmLengthD;
-    public int ArmLengthE;
-    public int ArmLengthF;
-    public int ArmLengthG;
-    public int ArmLengthH;
-    public int TorsoOffsetA;
-    public int TorsoOffsetB;
-    public int TorsoOffsetC;
-    public int TorsoOffsetD;
-    public int TorsoOffsetE;
-    public int TorsoOffsetF;
-    public int TorsoOffsetG;
-    public int TorsoOffsetH;
-    public int KeyOffsetA;
-    public int KeyOffsetB;
-    public int KeyOffsetC;
-    public int KeyOffsetD;
-    public int KeyOffsetE;
-    public int KeyOffsetF;
-    public int KeyOffsetG;
-    public int KeyOffsetH;
+    public int OuterMappingA;
+    public int OuterMappingB;
+    public int OuterMappingC;
+    public int OuterMappingD;
+    public int OuterMappingE;
+    public int OuterMappingF;
+    public int OuterMappingG;
+    public int OuterMappingH;
+    public int InnerMappingA;
+    public int InnerMappingB;
+    public int InnerMappingC;
+    public int InnerMappingD;
+    public int InnerMappingE;
+    public int InnerMappingF;
+    public int InnerMappingG;
+    public int InnerMappingH;
+    public int FallbackOuterMappingA;
+    public int FallbackOuterMappingB;
+    public int FallbackOuterMappingC;
+    public int FallbackOuterMappingD;
+    public int FallbackOuterMappingE;
+    public int FallbackOuterMappingF;
+    public int FallbackOuterMappingG;
+    public int FallbackOuterMappingH;
+    public int FallbackInnerMappingA;
+    public int FallbackInnerMappingB;
+    public int FallbackInnerMappingC;
+    public int FallbackInnerMappingD;
+    public int FallbackInnerMappingE;
+    public int FallbackInnerMappingF;
+    public int FallbackInnerMappingG;
+    public int FallbackInnerMappingH;
     public string SelectedMappingProfile;
     public string FallbackProfile;
-    public bool ShowHelpers;
-    public bool ShowDebug;
-    public int HandOffsetX;
-    public int HandOffsetY;
-    public bool LeftHandLock;
-    public bool RightHandLock;
+    public bool MapControls;
+    public bool FallbackMapControls;
+    public int StickRepresentation;
+    public int FallbackStickRepresentation;
+    public bool KeyboardBoundControls;
+    public bool FallbackKeyboardBoundControls;
     public bool Cinematic;
     public int Fov;
     public int HeadsetFov;
@@ -105,10 +105,9 @@ internal sealed partial class ConnectionSettings
     public bool EnableLogging;
 
     /// <summary>
-    /// Reads only a subset of the fields. HmdX, HmdPitch, HmdRoll, ControllerAngle,
-    /// ControllerOffset, the bone, arm, torso and key offsets, FallbackProfile, ShowHelpers,
-    /// ShowDebug, the hand offsets and locks, ExtraArguments and EnableLogging are not touched.
-    /// They keep their current values.
+    /// Reads only a subset of the fields. HmdX, HmdPitch, HmdRoll, the mappings, FallbackProfile,
+    /// ExtraArguments, EnableLogging and the other values a profile holds are not touched. They
+    /// keep their current values.
     /// </summary>
     internal void LoadFromSettings()
     {
@@ -186,10 +185,10 @@ internal sealed partial class ConnectionSettings
     }
 
     /// <summary>
-    /// Builds a text of the mapping profiles and then the grouped bone, arm, torso and key values,
-    /// helper flags, hand offsets, hand locks and drag scale. Every separator comes from
-    /// StringDecoder.Decode, so each call takes the decoder's lock. A null profile string adds
-    /// nothing to the result, because string.Concat treats null as empty.
+    /// Builds a text of the mapping profiles and then the grouped outer, inner and fallback
+    /// mappings, map-control flags, stick representations, keyboard-bound flags and drag scale.
+    /// Every separator comes from StringDecoder.Decode, so each call takes the decoder's lock. A
+    /// null profile string adds nothing to the result, because string.Concat treats null as empty.
     /// </summary>
     public override string ToString()
     {
@@ -203,99 +202,99 @@ internal sealed partial class ConnectionSettings
         }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701480951),
-                BoneLengthA,
+                OuterMappingA,
                 StringDecoder.Decode(701469435),
-                BoneLengthB,
+                OuterMappingB,
                 StringDecoder.Decode(701469435),
-                BoneLengthC,
+                OuterMappingC,
                 StringDecoder.Decode(701469435),
-                BoneLengthD,
+                OuterMappingD,
                 StringDecoder.Decode(701469435),
-                BoneLengthE,
+                OuterMappingE,
                 StringDecoder.Decode(701469435),
-                BoneLengthF,
+                OuterMappingF,
                 StringDecoder.Decode(701469435),
-                BoneLengthG,
+                OuterMappingG,
                 StringDecoder.Decode(701469435),
-                BoneLengthH,
+                OuterMappingH,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701479947),
-                ArmLengthA,
+                InnerMappingA,
                 StringDecoder.Decode(701469435),
-                ArmLengthB,
+                InnerMappingB,
                 StringDecoder.Decode(701469435),
-                ArmLengthC,
+                InnerMappingC,
                 StringDecoder.Decode(701469435),
-                ArmLengthD,
+                InnerMappingD,
                 StringDecoder.Decode(701469435),
-                ArmLengthE,
+                InnerMappingE,
                 StringDecoder.Decode(701469435),
-                ArmLengthF,
+                InnerMappingF,
                 StringDecoder.Decode(701469435),
-                ArmLengthG,
+                InnerMappingG,
                 StringDecoder.Decode(701469435),
-                ArmLengthH,
+                InnerMappingH,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701479961),
-                TorsoOffsetA,
+                FallbackOuterMappingA,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetB,
+                FallbackOuterMappingB,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetC,
+                FallbackOuterMappingC,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetD,
+                FallbackOuterMappingD,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetE,
+                FallbackOuterMappingE,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetF,
+                FallbackOuterMappingF,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetG,
+                FallbackOuterMappingG,
                 StringDecoder.Decode(701469435),
-                TorsoOffsetH,
+                FallbackOuterMappingH,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701479979),
-                KeyOffsetA,
+                FallbackInnerMappingA,
                 StringDecoder.Decode(701469435),
-                KeyOffsetB,
+                FallbackInnerMappingB,
                 StringDecoder.Decode(701469435),
-                KeyOffsetC,
+                FallbackInnerMappingC,
                 StringDecoder.Decode(701469435),
-                KeyOffsetD,
+                FallbackInnerMappingD,
                 StringDecoder.Decode(701469435),
-                KeyOffsetE,
+                FallbackInnerMappingE,
                 StringDecoder.Decode(701469435),
-                KeyOffsetF,
+                FallbackInnerMappingF,
                 StringDecoder.Decode(701469435),
-                KeyOffsetG,
+                FallbackInnerMappingG,
                 StringDecoder.Decode(701469435),
-                KeyOffsetH,
+                FallbackInnerMappingH,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701479991),
-                ShowHelpers,
+                MapControls,
                 StringDecoder.Decode(701469435),
-                ShowDebug,
+                FallbackMapControls,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701480028),
-                HandOffsetX,
+                StickRepresentation,
                 StringDecoder.Decode(701469435),
-                HandOffsetY,
+                FallbackStickRepresentation,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
                 StringDecoder.Decode(701480041),
-                LeftHandLock,
+                KeyboardBoundControls,
                 StringDecoder.Decode(701469435),
-                RightHandLock,
+                FallbackKeyboardBoundControls,
                 StringDecoder.Decode(701469020)
             }) + string.Concat(new object[]
             {
@@ -322,7 +321,7 @@ internal sealed partial class ConnectionSettings
     /// Values outside 0..100 are not clamped: 120 gives 76000 and a negative value gives less than
     /// 10000. The cast truncates toward zero.
     /// </summary>
-    public int ComputePort()
+    public int ComputeLatency()
     {
         return 10000 + (int)(55000f * (Compression / 100f));
     }

@@ -889,7 +889,7 @@ public sealed partial class MainForm : MaterialSkin.Controls.MaterialForm
         this.levelTrack.TabIndex = 4;
         this.levelTrack.TickStyle = System.Windows.Forms.TickStyle.None;
         this.levelTrack.Value = 35;
-        this.levelTrack.ValueChanged += new System.EventHandler(this.OnRefreshFrameRate);
+        this.levelTrack.ValueChanged += new System.EventHandler(this.OnCompressionChanged);
         // 
         // modeLabel
         // 

@@ -161,10 +161,10 @@ public sealed partial class MainForm : MaterialForm
     private DisplayDriver visuals;
     private bool loadingComplete;
     private System.Timers.Timer vr;
-    private System.Threading.ThreadStart client;
+    private System.Threading.ThreadStart versionCheck;
     private bool capturingKey;
     private bool rawInputActive;
-    private bool actionClicked;
+    private bool presetSelected;
 
     public MainForm()
     {
@@ -311,7 +311,7 @@ public sealed partial class MainForm : MaterialForm
     [DllImport("user32.dll")]
     private static extern int MapVirtualKey(int code, uint mapType);
 
-    private sealed class ControlLookup
+    private sealed class TipUpdate
     {
         public MainForm Form;
         public string Text;

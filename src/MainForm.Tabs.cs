@@ -83,7 +83,7 @@ public sealed partial class MainForm : MaterialForm
 		helpSecondaryCombo.SelectedIndex = secondaryCombo.SelectedIndex;
 		helpPrimaryCombo.SelectedIndex = primaryCombo.SelectedIndex;
 		// Integer division truncates, so 2500 shows as "2ms latency".
-		timeLabel.Text = appState.ComputePort() / 1000 + "ms latency";
+		timeLabel.Text = appState.ComputeLatency() / 1000 + "ms latency";
 		appState.BasicMode = true;
 
 	}
@@ -124,7 +124,7 @@ public sealed partial class MainForm : MaterialForm
 	{
 		if (IsHelpTabShown()) {
 			levelTrack.Value = helpLevelTrack.Value;
-			timeLabel.Text = (appState.ComputePort() / 1000) + "ms latency";
+			timeLabel.Text = (appState.ComputeLatency() / 1000) + "ms latency";
 		}
 	}
 

@@ -36,11 +36,11 @@ public sealed partial class MainForm : MaterialForm {
     /// already showing stays.
     /// </summary>
     private void ShowTip(string tip) {
-		ControlLookup lookup = new ControlLookup();
-		lookup.Form = this;
-		lookup.Text = Localizer.Translate(tip, false);
-		if (lookup.Text != null) {
-			UiThread.Invoke(this, new Action(lookup.Apply));
+		TipUpdate update = new TipUpdate();
+		update.Form = this;
+		update.Text = Localizer.Translate(tip, false);
+		if (update.Text != null) {
+			UiThread.Invoke(this, new Action(update.Apply));
 		}
 	}
 	
@@ -238,11 +238,11 @@ public sealed partial class MainForm : MaterialForm {
         ShowControlTip(sender, e);
     }
 
-    private void OnRefreshFrameRate(object sender, EventArgs e) {
+    private void OnCompressionChanged(object sender, EventArgs e) {
         appState.Compression = levelTrack.Value;
         ScheduleRefresh();
-        levelValueLabel.Text = (appState.ComputePort()/1000).ToString() + StringDecoder.Decode(701469954);
-        visuals.addPoint(appState.ComputePort(), 60f);
+        levelValueLabel.Text = (appState.ComputeLatency()/1000).ToString() + StringDecoder.Decode(701469954);
+        visuals.addPoint(appState.ComputeLatency(), 60f);
     }
 
     private void OnModeChanged(object sender, EventArgs e) {
@@ -381,30 +381,30 @@ public sealed partial class MainForm : MaterialForm {
         // Each key must match the one read in OnLoadProfileClick, or the saved value is not read
         // back.
         JObject profile_json = new JObject();
-        profile_json.Add(StringDecoder.Decode(701465204), appState.BoneLengthA);
-        profile_json.Add(StringDecoder.Decode(701465221), appState.BoneLengthB);
-        profile_json.Add(StringDecoder.Decode(701465232), appState.BoneLengthC);
-        profile_json.Add(StringDecoder.Decode(701465276), appState.BoneLengthD);
-        profile_json.Add(StringDecoder.Decode(701465294), appState.BoneLengthE);
-        profile_json.Add(StringDecoder.Decode(701465310), appState.BoneLengthF);
-        profile_json.Add(StringDecoder.Decode(701465325), appState.BoneLengthG);
-        profile_json.Add(StringDecoder.Decode(701465342), appState.BoneLengthH);
-        profile_json.Add(StringDecoder.Decode(701465357), appState.ArmLengthA);
-        profile_json.Add(StringDecoder.Decode(701465364), appState.ArmLengthB);
-        profile_json.Add(StringDecoder.Decode(701465405), appState.ArmLengthC);
-        profile_json.Add(StringDecoder.Decode(701465415), appState.ArmLengthD);
-        profile_json.Add(StringDecoder.Decode(701465455), appState.ArmLengthE);
-        profile_json.Add(StringDecoder.Decode(701465461), appState.ArmLengthF);
-        profile_json.Add(StringDecoder.Decode(701465474), appState.ArmLengthG);
-        profile_json.Add(StringDecoder.Decode(701465513), appState.ArmLengthH);
+        profile_json.Add(StringDecoder.Decode(701465204), appState.OuterMappingA);
+        profile_json.Add(StringDecoder.Decode(701465221), appState.OuterMappingB);
+        profile_json.Add(StringDecoder.Decode(701465232), appState.OuterMappingC);
+        profile_json.Add(StringDecoder.Decode(701465276), appState.OuterMappingD);
+        profile_json.Add(StringDecoder.Decode(701465294), appState.OuterMappingE);
+        profile_json.Add(StringDecoder.Decode(701465310), appState.OuterMappingF);
+        profile_json.Add(StringDecoder.Decode(701465325), appState.OuterMappingG);
+        profile_json.Add(StringDecoder.Decode(701465342), appState.OuterMappingH);
+        profile_json.Add(StringDecoder.Decode(701465357), appState.InnerMappingA);
+        profile_json.Add(StringDecoder.Decode(701465364), appState.InnerMappingB);
+        profile_json.Add(StringDecoder.Decode(701465405), appState.InnerMappingC);
+        profile_json.Add(StringDecoder.Decode(701465415), appState.InnerMappingD);
+        profile_json.Add(StringDecoder.Decode(701465455), appState.InnerMappingE);
+        profile_json.Add(StringDecoder.Decode(701465461), appState.InnerMappingF);
+        profile_json.Add(StringDecoder.Decode(701465474), appState.InnerMappingG);
+        profile_json.Add(StringDecoder.Decode(701465513), appState.InnerMappingH);
         profile_json.Add(StringDecoder.Decode(701472700), this.contrastCheck.Checked);
         profile_json.Add(StringDecoder.Decode(701470747), this.experimentalCheck.Checked);
         profile_json.Add(StringDecoder.Decode(701470763), this.sbsModeCheck.Checked);
         profile_json.Add(StringDecoder.Decode(701470906), this.addHdrMaskCheck.Checked);
         profile_json.Add(StringDecoder.Decode(701465526), this.strengthTrack.Value);
         profile_json.Add(StringDecoder.Decode(701465547), appState.FallbackProfile);
-        profile_json.Add(StringDecoder.Decode(701465559), appState.HandOffsetX);
-        profile_json.Add(StringDecoder.Decode(701471895), appState.LeftHandLock);
+        profile_json.Add(StringDecoder.Decode(701465559), appState.StickRepresentation);
+        profile_json.Add(StringDecoder.Decode(701471895), appState.KeyboardBoundControls);
         profile_json.Add(StringDecoder.Decode(701465570), appState.ExtraArguments);
         profile_json.Add(StringDecoder.Decode(701465587), appState.HmdPitch);
         profile_json.Add(StringDecoder.Decode(701464597), appState.HmdRoll);
@@ -418,27 +418,27 @@ public sealed partial class MainForm : MaterialForm {
     }
 
     private void CopyControlsToState() {
-        appState.BoneLengthA = leftOuterCombo1.SelectedIndex;
-        appState.BoneLengthB = leftOuterCombo2.SelectedIndex;
-        appState.BoneLengthC = leftOuterCombo3.SelectedIndex;
-        appState.BoneLengthD = leftOuterCombo4.SelectedIndex;
-        appState.BoneLengthE = rightOuterCombo1.SelectedIndex;
-        appState.BoneLengthF = rightOuterCombo2.SelectedIndex;
-        appState.BoneLengthG = rightOuterCombo3.SelectedIndex;
-        appState.BoneLengthH = rightOuterCombo4.SelectedIndex;
-        appState.ArmLengthA = leftInnerCombo1.SelectedIndex;
-        appState.ArmLengthB = leftInnerCombo2.SelectedIndex;
-        appState.ArmLengthC = leftInnerCombo3.SelectedIndex;
-        appState.ArmLengthD = leftInnerCombo4.SelectedIndex;
-        appState.ArmLengthE = rightInnerCombo1.SelectedIndex;
-        appState.ArmLengthF = rightInnerCombo2.SelectedIndex;
-        appState.ArmLengthG = rightInnerCombo3.SelectedIndex;
-        appState.ArmLengthH = rightInnerCombo4.SelectedIndex;
-        appState.HandOffsetX = bitDepthCombo.SelectedIndex;
-        appState.LeftHandLock = devCheck.Checked;
+        appState.OuterMappingA = leftOuterCombo1.SelectedIndex;
+        appState.OuterMappingB = leftOuterCombo2.SelectedIndex;
+        appState.OuterMappingC = leftOuterCombo3.SelectedIndex;
+        appState.OuterMappingD = leftOuterCombo4.SelectedIndex;
+        appState.OuterMappingE = rightOuterCombo1.SelectedIndex;
+        appState.OuterMappingF = rightOuterCombo2.SelectedIndex;
+        appState.OuterMappingG = rightOuterCombo3.SelectedIndex;
+        appState.OuterMappingH = rightOuterCombo4.SelectedIndex;
+        appState.InnerMappingA = leftInnerCombo1.SelectedIndex;
+        appState.InnerMappingB = leftInnerCombo2.SelectedIndex;
+        appState.InnerMappingC = leftInnerCombo3.SelectedIndex;
+        appState.InnerMappingD = leftInnerCombo4.SelectedIndex;
+        appState.InnerMappingE = rightInnerCombo1.SelectedIndex;
+        appState.InnerMappingF = rightInnerCombo2.SelectedIndex;
+        appState.InnerMappingG = rightInnerCombo3.SelectedIndex;
+        appState.InnerMappingH = rightInnerCombo4.SelectedIndex;
+        appState.StickRepresentation = bitDepthCombo.SelectedIndex;
+        appState.KeyboardBoundControls = devCheck.Checked;
         appState.HmdPitch = horizontalTrack.Value;
         appState.HmdRoll = verticalTrack.Value;
-        appState.ShowHelpers = contrastCheck.Checked;
+        appState.MapControls = contrastCheck.Checked;
         appState.DuplicateController = experimentalCheck.Checked;
         appState.MirrorController = sbsModeCheck.Checked;
         appState.PositionLock = addHdrMaskCheck.Checked;
@@ -463,33 +463,33 @@ public sealed partial class MainForm : MaterialForm {
         JObject jsonProfile = JObject.Parse(File.ReadAllText(configFile));
         bool prev = loadingComplete;
         try {
-        appState.BoneLengthA = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465204), 0);
-        appState.BoneLengthB = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465221), 0);
-        appState.BoneLengthC = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465232), 0);
-        appState.BoneLengthD = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465276), 0);
-        appState.BoneLengthE = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465294), 0);
-        appState.BoneLengthF = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465310), 0);
-        appState.BoneLengthG = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465325), 0);
-        appState.BoneLengthH = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465342), 0);
-        appState.ArmLengthA = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465357), 0);
-        appState.ArmLengthB = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465364), 0);
-        appState.ArmLengthC = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465405), 0);
-        appState.ArmLengthD = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465415), 0);
-        appState.ArmLengthE = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465455), 0);
-        appState.ArmLengthF = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465461), 0);
-        appState.ArmLengthG = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465474), 0);
-        appState.ArmLengthH = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465513), 0);
+        appState.OuterMappingA = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465204), 0);
+        appState.OuterMappingB = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465221), 0);
+        appState.OuterMappingC = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465232), 0);
+        appState.OuterMappingD = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465276), 0);
+        appState.OuterMappingE = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465294), 0);
+        appState.OuterMappingF = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465310), 0);
+        appState.OuterMappingG = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465325), 0);
+        appState.OuterMappingH = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465342), 0);
+        appState.InnerMappingA = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465357), 0);
+        appState.InnerMappingB = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465364), 0);
+        appState.InnerMappingC = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465405), 0);
+        appState.InnerMappingD = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465415), 0);
+        appState.InnerMappingE = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465455), 0);
+        appState.InnerMappingF = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465461), 0);
+        appState.InnerMappingG = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465474), 0);
+        appState.InnerMappingH = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465513), 0);
         // Each key is read together with the value used when it is absent. PositionLock is the
         // only one that defaults to true.
-        appState.ShowHelpers = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701472700), false);
+        appState.MapControls = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701472700), false);
         appState.RightControllerX = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465526), 0);
         // Left is the mirror of right: a stored 30 gives left -30.
         appState.LeftControllerX = -appState.RightControllerX;
         appState.DuplicateController = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470747), false);
         appState.MirrorController = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470763), false);
         appState.PositionLock = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701470906), true);
-        appState.HandOffsetX = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465559), 0);
-        appState.LeftHandLock = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701471895), false);
+        appState.StickRepresentation = AppPaths.getByStringKey<int>(jsonProfile, StringDecoder.Decode(701465559), 0);
+        appState.KeyboardBoundControls = AppPaths.getByStringKey<bool>(jsonProfile, StringDecoder.Decode(701471895), false);
         appState.FallbackProfile = AppPaths.getByStringKey<string>(jsonProfile, StringDecoder.Decode(701465547), StringDecoder.Decode(701465190));
         appState.ExtraArguments = AppPaths.getByStringKey<string>(jsonProfile, StringDecoder.Decode(701465570), string.Empty);
 
@@ -518,28 +518,28 @@ public sealed partial class MainForm : MaterialForm {
         string fallbackFile = appState.FallbackProfile + StringDecoder.Decode(701465175);
         if (File.Exists(AppPaths.GetExecutingPath() + StringDecoder.Decode(701472208) + fallbackFile)) {
             JObject fallbackProfile = JObject.Parse(File.ReadAllText(AppPaths.GetExecutingPath() + StringDecoder.Decode(701472208) + fallbackFile));
-            appState.TorsoOffsetA = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465204), 0);
-            appState.TorsoOffsetB = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465221), 0);
-            appState.TorsoOffsetC = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465232), 0);
-            appState.TorsoOffsetD = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465276), 0);
-            appState.TorsoOffsetE = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465294), 0);
-            appState.TorsoOffsetF = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465310), 0);
-            appState.TorsoOffsetG = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465325), 0);
-            appState.TorsoOffsetH = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465342), 0);
-            appState.KeyOffsetA = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465357), 0);
-            appState.KeyOffsetB = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465364), 0);
-            appState.KeyOffsetC = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465405), 0);
-            appState.KeyOffsetD = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465415), 0);
-            appState.KeyOffsetE = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465455), 0);
-            appState.KeyOffsetF = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465461), 0);
-            appState.KeyOffsetG = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465474), 0);
-            appState.KeyOffsetH = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465513), 0);
-            appState.ShowDebug = AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701472700), false);
-            appState.ControllerOffset = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465526), 0);
+            appState.FallbackOuterMappingA = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465204), 0);
+            appState.FallbackOuterMappingB = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465221), 0);
+            appState.FallbackOuterMappingC = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465232), 0);
+            appState.FallbackOuterMappingD = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465276), 0);
+            appState.FallbackOuterMappingE = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465294), 0);
+            appState.FallbackOuterMappingF = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465310), 0);
+            appState.FallbackOuterMappingG = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465325), 0);
+            appState.FallbackOuterMappingH = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465342), 0);
+            appState.FallbackInnerMappingA = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465357), 0);
+            appState.FallbackInnerMappingB = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465364), 0);
+            appState.FallbackInnerMappingC = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465405), 0);
+            appState.FallbackInnerMappingD = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465415), 0);
+            appState.FallbackInnerMappingE = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465455), 0);
+            appState.FallbackInnerMappingF = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465461), 0);
+            appState.FallbackInnerMappingG = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465474), 0);
+            appState.FallbackInnerMappingH = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465513), 0);
+            appState.FallbackMapControls = AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701472700), false);
+            appState.FallbackRightControllerX = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465526), 0);
             // Mirrored the same way as LeftControllerX.
-            appState.ControllerAngle = -appState.ControllerOffset;
-            appState.HandOffsetY = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465559), 0);
-            appState.RightHandLock = AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701471895), false);
+            appState.FallbackLeftControllerX = -appState.FallbackRightControllerX;
+            appState.FallbackStickRepresentation = AppPaths.getByStringKey<int>(fallbackProfile, StringDecoder.Decode(701465559), 0);
+            appState.FallbackKeyboardBoundControls = AppPaths.getByStringKey<bool>(fallbackProfile, StringDecoder.Decode(701471895), false);
         } else {
             ShowStatusMessage(StringDecoder.Decode(701464663) + fallbackFile, false);
         }
@@ -548,30 +548,30 @@ public sealed partial class MainForm : MaterialForm {
             // early instead of saving or applying once per control. It is restored afterwards, and
             // the device is updated once.
             loadingComplete = false;
-            leftOuterCombo1.SelectedIndex = appState.BoneLengthA;
-            leftOuterCombo2.SelectedIndex = appState.BoneLengthB;
-            leftOuterCombo3.SelectedIndex = appState.BoneLengthC;
-            leftOuterCombo4.SelectedIndex = appState.BoneLengthD;
-            rightOuterCombo1.SelectedIndex = appState.BoneLengthE;
-            rightOuterCombo2.SelectedIndex = appState.BoneLengthF;
-            rightOuterCombo3.SelectedIndex = appState.BoneLengthG;
-            rightOuterCombo4.SelectedIndex = appState.BoneLengthH;
-            leftInnerCombo1.SelectedIndex = appState.ArmLengthA;
-            leftInnerCombo2.SelectedIndex = appState.ArmLengthB;
-            leftInnerCombo3.SelectedIndex = appState.ArmLengthC;
-			leftInnerCombo4.SelectedIndex = appState.ArmLengthD;
-            rightInnerCombo1.SelectedIndex = appState.ArmLengthE;
-            rightInnerCombo2.SelectedIndex = appState.ArmLengthF;
-            rightInnerCombo3.SelectedIndex = appState.ArmLengthG;
-            rightInnerCombo4.SelectedIndex = appState.ArmLengthH;
+            leftOuterCombo1.SelectedIndex = appState.OuterMappingA;
+            leftOuterCombo2.SelectedIndex = appState.OuterMappingB;
+            leftOuterCombo3.SelectedIndex = appState.OuterMappingC;
+            leftOuterCombo4.SelectedIndex = appState.OuterMappingD;
+            rightOuterCombo1.SelectedIndex = appState.OuterMappingE;
+            rightOuterCombo2.SelectedIndex = appState.OuterMappingF;
+            rightOuterCombo3.SelectedIndex = appState.OuterMappingG;
+            rightOuterCombo4.SelectedIndex = appState.OuterMappingH;
+            leftInnerCombo1.SelectedIndex = appState.InnerMappingA;
+            leftInnerCombo2.SelectedIndex = appState.InnerMappingB;
+            leftInnerCombo3.SelectedIndex = appState.InnerMappingC;
+			leftInnerCombo4.SelectedIndex = appState.InnerMappingD;
+            rightInnerCombo1.SelectedIndex = appState.InnerMappingE;
+            rightInnerCombo2.SelectedIndex = appState.InnerMappingF;
+            rightInnerCombo3.SelectedIndex = appState.InnerMappingG;
+            rightInnerCombo4.SelectedIndex = appState.InnerMappingH;
             ProfileComboBox.setSelected(devCombo, appState.FallbackProfile);
-            contrastCheck.Checked = appState.ShowHelpers;
+            contrastCheck.Checked = appState.MapControls;
             strengthTrack.Value = appState.RightControllerX;
             experimentalCheck.Checked = appState.DuplicateController;
             sbsModeCheck.Checked = appState.MirrorController;
             addHdrMaskCheck.Checked = appState.PositionLock;
-            bitDepthCombo.SelectedIndex = appState.HandOffsetX;
-            devCheck.Checked = appState.LeftHandLock;
+            bitDepthCombo.SelectedIndex = appState.StickRepresentation;
+            devCheck.Checked = appState.KeyboardBoundControls;
             if (primaryCombo.SelectedIndex >= 0) {
                 leftModeLabel.Text = ((ProfileComboBox) primaryCombo.Items[primaryCombo.SelectedIndex]).label;
             }
@@ -633,44 +633,44 @@ public sealed partial class MainForm : MaterialForm {
         // The order here (A..H, then the second eight) is the slot order passed to setMapping.
         // Every stored index must lie within steamVRActionsInts.
         int[] actionInts = new int[16] {
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthA],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthB],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthC],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthD],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthE],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthF],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthG],
-            MappingComboBox.steamVRActionsInts[appState.BoneLengthH],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthA],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthB],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthC],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthD],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthE],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthF],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthG],
-            MappingComboBox.steamVRActionsInts[appState.ArmLengthH]
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingA],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingB],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingC],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingD],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingE],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingF],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingG],
+            MappingComboBox.steamVRActionsInts[appState.OuterMappingH],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingA],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingB],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingC],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingD],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingE],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingF],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingG],
+            MappingComboBox.steamVRActionsInts[appState.InnerMappingH]
         };
 
         visuals.setMapping(actionInts);
 
         // Built the same way from the fallback-profile fields.
         int[] actionIntsSteam = new int[16] {
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetA],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetB],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetC],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetD],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetE],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetF],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetG],
-            MappingComboBox.steamVRActionsInts[appState.TorsoOffsetH],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetA],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetB],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetC],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetD],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetE],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetF],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetG],
-            MappingComboBox.steamVRActionsInts[appState.KeyOffsetH]
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingA],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingB],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingC],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingD],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingE],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingF],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingG],
+            MappingComboBox.steamVRActionsInts[appState.FallbackOuterMappingH],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingA],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingB],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingC],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingD],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingE],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingF],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingG],
+            MappingComboBox.steamVRActionsInts[appState.FallbackInnerMappingH]
         };
 
         visuals.setSteamMapping(actionIntsSteam);
@@ -681,22 +681,22 @@ public sealed partial class MainForm : MaterialForm {
         visuals.updateLeftKeystoneCorrection(cl, 0f, 0f);
         visuals.updateRightKeystoneCorrection(cr, 0f, 0f);
 
-        float innerFOVLeft = appState.ControllerAngle / 1000f;
-        float innerFOVRight = appState.ControllerOffset / 1000f;
+        float innerFOVLeft = appState.FallbackLeftControllerX / 1000f;
+        float innerFOVRight = appState.FallbackRightControllerX / 1000f;
         visuals.updateLeftFOVInnerState(innerFOVLeft, 0f, 0f);
         visuals.updateRightFOVInnerState(innerFOVRight, 0f, 0f);
 
-        visuals.updateMapControls(appState.ShowHelpers);
-        visuals.updateSwapedAnalogs(appState.ShowDebug);
-        // HandOffsetX: 0 means both sticks, 1 left only, 2 right only.
-        visuals.updateLeftStickRepresentation(appState.HandOffsetX == 0 || appState.HandOffsetX == 1);
-        visuals.updateRightStickRepresentation(appState.HandOffsetX == 0 || appState.HandOffsetX == 2);
-        // HandOffsetY: 0 means both, 1 right only, 2 left only. This is the reverse pairing of
-        // HandOffsetX.
-        visuals.updateIsRightStickRepresentationScroll(appState.HandOffsetY == 0 || appState.HandOffsetY == 1);
-        visuals.updateIsLeftStickRepresentationScroll(appState.HandOffsetY == 0 || appState.HandOffsetY == 2);
-        visuals.updateUseKeyboardBoundControls(appState.LeftHandLock);
-        visuals.updateUseSBSShutter(appState.RightHandLock);
+        visuals.updateMapControls(appState.MapControls);
+        visuals.updateSwapedAnalogs(appState.FallbackMapControls);
+        // StickRepresentation: 0 means both sticks, 1 left only, 2 right only.
+        visuals.updateLeftStickRepresentation(appState.StickRepresentation == 0 || appState.StickRepresentation == 1);
+        visuals.updateRightStickRepresentation(appState.StickRepresentation == 0 || appState.StickRepresentation == 2);
+        // FallbackStickRepresentation: 0 means both, 1 right only, 2 left only. This is the reverse pairing of
+        // StickRepresentation.
+        visuals.updateIsRightStickRepresentationScroll(appState.FallbackStickRepresentation == 0 || appState.FallbackStickRepresentation == 1);
+        visuals.updateIsLeftStickRepresentationScroll(appState.FallbackStickRepresentation == 0 || appState.FallbackStickRepresentation == 2);
+        visuals.updateUseKeyboardBoundControls(appState.KeyboardBoundControls);
+        visuals.updateUseSBSShutter(appState.FallbackKeyboardBoundControls);
     }
 
     private void OnOverrideToggled(object sender, EventArgs e) {
@@ -729,12 +729,12 @@ public sealed partial class MainForm : MaterialForm {
         if(label == StringDecoder.Decode(701464717) || label == StringDecoder.Decode(701464731) || label == StringDecoder.Decode(701464756))
             return;
 		
-        string trinProfile = AppPaths.GetExecutingPath()+StringDecoder.Decode(701472208)+label;
+        string profilePath = AppPaths.GetExecutingPath()+StringDecoder.Decode(701472208)+label;
 
-        if(File.Exists(trinProfile)){
-            File.Delete(trinProfile);
+        if(File.Exists(profilePath)){
+            File.Delete(profilePath);
         } else {
-            ShowStatusMessage(StringDecoder.Decode(701464798) + trinProfile, false);
+            ShowStatusMessage(StringDecoder.Decode(701464798) + profilePath, false);
         }
 		
         // The list is refreshed even when the file was already gone.
@@ -747,26 +747,26 @@ public sealed partial class MainForm : MaterialForm {
 
         // A change the user makes is kept in appState.Fov, the value of index 0; a preset's value
         // comes from the preset table and is not kept.
-        if (!actionClicked) {
+        if (!presetSelected) {
             appState.Fov = fovTrack.Value;
         }
 
-        // actionClicked marks a change made by selecting a preset, so the preset stays selected.
+        // presetSelected marks a change made by selecting a preset, so the preset stays selected.
         // It is cleared below after one use. Any other slider change switches the combo back to
         // index 0.
-        if (!actionClicked)
+        if (!presetSelected)
             secondaryCombo.SelectedIndex = 0;
         // The slider is in tenths: 905 shows as 90.5.
         fovValueLabel.Text = (fovTrack.Value / 10f).ToString();
         ScheduleRefresh();
-        this.actionClicked = false;
+        this.presetSelected = false;
         visuals.updateFOV(fovTrack.Value / 10f);
     }
 
     private void OnFovPresetChanged(object sender, EventArgs e) {
         if (secondaryCombo.SelectedIndex > 0) {
             // Set before changing the slider, so OnFovSliderChanged sees it.
-            this.actionClicked = true;
+            this.presetSelected = true;
             fovTrack.Value = FovComboBox.headsetsFovInts[secondaryCombo.SelectedIndex];
         } else {
             fovTrack.Value = appState.Fov;
@@ -796,10 +796,10 @@ public sealed partial class MainForm : MaterialForm {
 		if(skip || DateTime.Compare(Settings.Default.lastUpdateCheck, DateTime.Now) < 0) {
 			Settings.Default.lastUpdateCheck = DateTime.Now.AddDays(7d);
 
-			if(client == null) {
-				client = new System.Threading.ThreadStart(versionCheckThread);
+			if(versionCheck == null) {
+				versionCheck = new System.Threading.ThreadStart(versionCheckThread);
 			}
-			new Thread(client).Start();
+			new Thread(versionCheck).Start();
 		}
     }
 
@@ -822,7 +822,7 @@ public sealed partial class MainForm : MaterialForm {
     private void OnOpenReportClick(object sender, EventArgs e) {
         ReportForm report = new ReportForm();
         // If Prepare returns false, the form is never shown and only a status message appears.
-        if (report.Prepare(appState.ExtraArguments, appState.ShowHelpers, appState.LeftHandLock, appState.HandOffsetX)) {
+        if (report.Prepare(appState.ExtraArguments, appState.MapControls, appState.KeyboardBoundControls, appState.StickRepresentation)) {
             report.Show(this);
             return;
         }

@@ -166,7 +166,7 @@ public class MainFormTests : IDisposable
         Get<ComboBox>("leftOuterCombo1").SelectedIndex = 4;
 
         Assert.Equal(0, inner.SelectedIndex);
-        Assert.Equal(4, form.appState.BoneLengthA);
+        Assert.Equal(4, form.appState.OuterMappingA);
         Assert.Contains("setMapping 33,-1,-1,-1,-1,-1,-1,-1,-1,", driverOutput.ToString());
     }
 
@@ -296,11 +296,11 @@ public class MainFormTests : IDisposable
     }
 
     [Fact]
-    public void ComputePortAndMinimumFovRules()
+    public void ComputeLatencyAndMinimumFovRules()
     {
         ConnectionSettings settings = new ConnectionSettings();
         settings.Compression = 50;
-        Assert.Equal(37500, settings.ComputePort());
+        Assert.Equal(37500, settings.ComputeLatency());
 
         settings.Fov = 800;
         Assert.Equal(80f, settings.GetMinimumFov());
